@@ -21,7 +21,8 @@ namespace Norlafen.Mail.Smtp.Impostor.Client.Example {
 	static class Program {
 		static void Main(string[] args) {
 			ConsoleStatusParent host = new ConsoleStatusParent();
-			host.Write(States.Info, string.Format("{0} ({1}x{2})", Resources.Title, Resources.LogoIcon.Width, Resources.LogoIcon.Height));
+			System.Drawing.Icon logo = Resources.LogoIcon;
+			host.Write(States.Info, string.Format("{0} ({1}x{2})", Resources.Title, logo.Width, logo.Height));
 			host.Write(States.Error, string.Format(Resources.IPPort_Taken_Message, args[0], args[1], string.Empty));
 			host.Write(States.Info, Resources.MessageReceived_Title + ": " + string.Format(Resources.MessageReceived_Message, args[2]));
 		}

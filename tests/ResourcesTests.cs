@@ -24,7 +24,8 @@ namespace Norlafen.Mail.Smtp.Impostor.Client.Tests {
 
 		[Fact]
 		public void LogoIconLoads() {
-			Assert.True(Resources.LogoIcon.Width > 0 && Resources.LogoIcon.Height > 0);
+			System.Drawing.Icon logo = Resources.LogoIcon;
+			Assert.True(logo.Width > 0 && logo.Height > 0);
 		}
 	}
 }
